@@ -142,7 +142,7 @@ namespace Obsalin
                     var firstStr = StringHelper.GetBetween(PhoneFormat.Text, "臸".SERT(1394246096), "뮅".SERT(322157484));
                     if (string.IsNullOrEmpty(FilterPhoneInitial.Text) == false)
                     {
-                        var arr = FilterPhoneInitial.Text.Split("\uF417".SERT(512095276), StringSplitOptions.None);
+                        var arr = FilterPhoneInitial.Text.Split(new[] { "\uF417".SERT(512095276) }, StringSplitOptions.None);
                         var list = new List<string>();
                         foreach (string s in arr) list.Add(firstStr + s + "묔묔".SERT(1821817708));
                         str = string.Join("䓌䓀".SERT(1260209376), list);

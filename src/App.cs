@@ -1,0 +1,18 @@
+/*
+ * Holds what the whole program shares: the forms that take part in translation, and the debug log.
+ */
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Obsalin
+{
+    public static class App
+    {
+        public static List<Form> TranslateForms { get; } = new List<Form>();
+
+        public static void Debug(string message, string category)
+        {
+            System.Diagnostics.Debug.WriteLine(message, category);
+        }
+    }
+}
