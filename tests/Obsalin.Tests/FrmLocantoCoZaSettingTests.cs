@@ -47,6 +47,8 @@ namespace Obsalin.Tests
             Assert.Equal(0, Find<ComboBox>(form, "PhoneFormat").SelectedIndex);
             Assert.Equal(t.Options, form.Text);
             Assert.Equal(t.Username, Text(form, "LblUsername"));
+            Assert.Equal(t.GetList, Text(form, "LblIntervalList"));
+            Assert.Equal(t.GetDetail, Text(form, "LblIntervalDetail"));
             Assert.Equal(t.FilterBlockedUrls, Text(form, "LblFilterUrls"));
             Assert.Equal(t.ResetDefault, Text(form, "BtnReset"));
         }
