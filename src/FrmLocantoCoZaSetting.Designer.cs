@@ -16,14 +16,14 @@ namespace Obsalin
             this.LblSecond1 = new UILabel();
             this.IntervalListMin = new UITextBox();
             this.LblIntervalList = new UILabel();
-            this.uiLabel11 = new UILabel();
+            this.LblIntervalListDash = new UILabel();
             this.IntervalListMax = new UITextBox();
-            this.uiLabel7 = new UILabel();
+            this.LblIntervalNextPageDash = new UILabel();
             this.IntervalNextPageMax = new UITextBox();
             this.LblSecond2 = new UILabel();
             this.IntervalNextPageMin = new UITextBox();
             this.LblIntervalNextPage = new UILabel();
-            this.uiLabel1 = new UILabel();
+            this.LblIntervalDetailDash = new UILabel();
             this.IntervalDetailMax = new UITextBox();
             this.LblSecond3 = new UILabel();
             this.IntervalDetailMin = new UITextBox();
@@ -61,9 +61,9 @@ namespace Obsalin
                 this.LblOptions, this.IsSaveOnlyHasPhone, this.LblPhoneFormat, this.PhoneFormat,
                 this.LblFilterPhoneInitial, this.FilterPhoneInitial, this.FilterPhoneInitialInfo,
                 this.LblInterval,
-                this.LblIntervalList, this.IntervalListMin, this.uiLabel11, this.IntervalListMax, this.LblSecond1,
-                this.LblIntervalNextPage, this.IntervalNextPageMin, this.uiLabel7, this.IntervalNextPageMax, this.LblSecond2,
-                this.LblIntervalDetail, this.IntervalDetailMin, this.uiLabel1, this.IntervalDetailMax, this.LblSecond3});
+                this.LblIntervalList, this.IntervalListMin, this.LblIntervalListDash, this.IntervalListMax, this.LblSecond1,
+                this.LblIntervalNextPage, this.IntervalNextPageMin, this.LblIntervalNextPageDash, this.IntervalNextPageMax, this.LblSecond2,
+                this.LblIntervalDetail, this.IntervalDetailMin, this.LblIntervalDetailDash, this.IntervalDetailMax, this.LblSecond3});
             this.TabOptions.Name = "TabOptions";
             // 
             // Login
@@ -127,10 +127,10 @@ namespace Obsalin
             this.IntervalListMin.Location = new Point(170, 270);
             this.IntervalListMin.Name = "IntervalListMin";
             this.IntervalListMin.Size = new Size(60, 23);
-            this.uiLabel11.AutoSize = true;
-            this.uiLabel11.Location = new Point(235, 273);
-            this.uiLabel11.Name = "uiLabel11";
-            this.uiLabel11.Text = "-";
+            this.LblIntervalListDash.AutoSize = true;
+            this.LblIntervalListDash.Location = new Point(235, 273);
+            this.LblIntervalListDash.Name = "LblIntervalListDash";
+            this.LblIntervalListDash.Text = "-";
             this.IntervalListMax.Location = new Point(250, 270);
             this.IntervalListMax.Name = "IntervalListMax";
             this.IntervalListMax.Size = new Size(60, 23);
@@ -143,10 +143,10 @@ namespace Obsalin
             this.IntervalNextPageMin.Location = new Point(170, 300);
             this.IntervalNextPageMin.Name = "IntervalNextPageMin";
             this.IntervalNextPageMin.Size = new Size(60, 23);
-            this.uiLabel7.AutoSize = true;
-            this.uiLabel7.Location = new Point(235, 303);
-            this.uiLabel7.Name = "uiLabel7";
-            this.uiLabel7.Text = "-";
+            this.LblIntervalNextPageDash.AutoSize = true;
+            this.LblIntervalNextPageDash.Location = new Point(235, 303);
+            this.LblIntervalNextPageDash.Name = "LblIntervalNextPageDash";
+            this.LblIntervalNextPageDash.Text = "-";
             this.IntervalNextPageMax.Location = new Point(250, 300);
             this.IntervalNextPageMax.Name = "IntervalNextPageMax";
             this.IntervalNextPageMax.Size = new Size(60, 23);
@@ -159,10 +159,10 @@ namespace Obsalin
             this.IntervalDetailMin.Location = new Point(170, 330);
             this.IntervalDetailMin.Name = "IntervalDetailMin";
             this.IntervalDetailMin.Size = new Size(60, 23);
-            this.uiLabel1.AutoSize = true;
-            this.uiLabel1.Location = new Point(235, 333);
-            this.uiLabel1.Name = "uiLabel1";
-            this.uiLabel1.Text = "-";
+            this.LblIntervalDetailDash.AutoSize = true;
+            this.LblIntervalDetailDash.Location = new Point(235, 333);
+            this.LblIntervalDetailDash.Name = "LblIntervalDetailDash";
+            this.LblIntervalDetailDash.Text = "-";
             this.IntervalDetailMax.Location = new Point(250, 330);
             this.IntervalDetailMax.Name = "IntervalDetailMax";
             this.IntervalDetailMax.Size = new Size(60, 23);
