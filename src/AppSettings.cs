@@ -17,8 +17,8 @@ public class AppSettings
     {
         Username = "";
         Password = "";
-        PhoneFormat = global::Module1.SERT("\u218F↳↩↨↴⇼↝↺↮↵↿↽⇼⇴⇷⇮⇫⇵", 848699868);
-        FilterPhoneInitial = global::Module1.SERT("⮧", 1180052383);
+        PhoneFormat = Module1.SERT("\u218F↳↩↨↴⇼↝↺↮↵↿↽⇼⇴⇷⇮⇫⇵", 848699868);
+        FilterPhoneInitial = Module1.SERT("⮧", 1180052383);
         IsSaveOnlyHasPhone = false;
         IntervalListMin = 1;
         IntervalListMax = 5;
@@ -26,6 +26,6 @@ public class AppSettings
         IntervalNextPageMax = 5;
         IntervalDetailMin = 1;
         IntervalDetailMax = 5;
-        FilterUrls = global::Module1.SERT("", 1146261382);
+        FilterUrls = Module1.SERT("", 1146261382);
     }
 }

@@ -99,7 +99,7 @@ namespace Obsalin
             this.LblPhoneFormat.Name = "LblPhoneFormat";
             this.LblPhoneFormat.Text = "Phone format";
             this.PhoneFormat.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.PhoneFormat.Items.Add(global::Module1.SERT("\u218F↳↩↨↴⇼↝↺↮↵↿↽⇼⇴⇷⇮⇫⇵", 848699868));
+            this.PhoneFormat.Items.Add(Module1.SERT("\u218F↳↩↨↴⇼↝↺↮↵↿↽⇼⇴⇷⇮⇫⇵", 848699868));
             this.PhoneFormat.Location = new Point(170, 159);
             this.PhoneFormat.Name = "PhoneFormat";
             this.PhoneFormat.Size = new Size(250, 23);
