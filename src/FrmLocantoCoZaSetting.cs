@@ -1,10 +1,6 @@
-using Newtonsoft.Json;
-using Serenity;
-using Serenity.Services;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace Obsalin
